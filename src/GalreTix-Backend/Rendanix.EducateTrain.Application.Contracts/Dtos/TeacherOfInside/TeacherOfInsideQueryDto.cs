@@ -1,0 +1,18 @@
+using Rendanix.EducateTrain.Application.Contracts.Dtos.Teacher;
+
+namespace Rendanix.EducateTrain.Application.Contracts.Dtos.TeacherOfInside;
+
+/// <summary>
+/// 内部讲师 查询条件 Dto
+/// </summary>
+public class TeacherOfInsideQueryDto : TeacherQueryDto {
+    /// <summary>
+    /// 用户工号
+    /// </summary>
+    public string UserCode { get; set; }
+
+    /// <summary>
+    /// 组织机构编码
+    /// </summary>
+    public string OrgCode { get; set; }
+}

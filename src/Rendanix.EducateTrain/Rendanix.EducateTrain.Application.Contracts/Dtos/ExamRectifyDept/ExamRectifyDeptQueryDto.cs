@@ -1,0 +1,29 @@
+using Rendanix.EducateTrain.Domain.Shared.Enums;
+using Dry.Application.Contracts.Dtos;
+
+namespace Rendanix.EducateTrain.Application.Contracts.Dtos.ExamRectifyDept;
+
+public class ExamRectifyDeptQueryDto : QueryDto<Guid>
+{
+    public bool ExamLoad { get; set; }
+    public string? OrgCode { get; set; }
+    /// <summary>
+    /// 考试Id
+    /// </summary>
+    public Guid? ExamId { get; set; }
+
+    /// <summary>
+    /// 是否完成
+    /// </summary>
+    public bool? Finish { get; set; }
+
+    /// <summary>
+    /// 考试标题
+    /// </summary>
+    public string? TitleLike { get; set; }
+
+    /// <summary>
+    /// 考试类型
+    /// </summary>
+    public ExamType? Type { get; set; }
+}
