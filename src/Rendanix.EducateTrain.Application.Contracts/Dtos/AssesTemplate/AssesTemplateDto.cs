@@ -1,6 +1,5 @@
 using Rendanix.Application.Contracts.Dtos;
 using Rendanix.EducateTrain.Application.Contracts.Dtos.AssesProject;
-using Rendanix.EducateTrain.Application.Contracts.Dtos.Course;
 using Dry.Application.Contracts.Dtos;
 using System;
 

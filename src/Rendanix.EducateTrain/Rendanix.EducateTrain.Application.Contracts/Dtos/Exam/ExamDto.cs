@@ -1,6 +1,5 @@
 using Rendanix.Application.Contracts.Dtos;
 using Rendanix.EducateTrain.Application.Contracts.Dtos.Employee;
-using Rendanix.EducateTrain.Application.Contracts.Dtos.ExamCreditConfig;
 using Rendanix.EducateTrain.Application.Contracts.Dtos.ExamEmployee;
 using Rendanix.EducateTrain.Application.Contracts.Dtos.ExamMark;
 using Rendanix.EducateTrain.Application.Contracts.Dtos.ExamMarkTeacherEmployee;

@@ -1,5 +1,4 @@
 using Rendanix.EducateTrain.Application.Contracts.Dtos.Employee;
-using Rendanix.EducateTrain.Application.Contracts.Dtos.ExamCreditConfig;
 using Rendanix.EducateTrain.Application.Contracts.Dtos.QuestionnaireQuestion;
 using Dry.Application.Contracts.Dtos;
 

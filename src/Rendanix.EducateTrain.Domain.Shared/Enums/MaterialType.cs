@@ -1,0 +1,8 @@
+namespace Rendanix.EducateTrain.Domain.Shared.Enums;
+
+/// <summary>
+/// 课件类型
+/// </summary>
+public enum MaterialType
+{
+}
