@@ -4,7 +4,7 @@ namespace Dry.Application.Contracts.Services;
 /// <summary>
 /// 查询、创建、编辑服务
 /// </summary>
-public interface IApplicationQueryCreateEditService<TResult, TQuery, TCreate, TEdit, TKey> : IApplicationQueryService<TResult, TQuery, TKey>
+public interface IApplicationQueryCreateEditService<TResult, TQuery, TCreate, TEdit, TKey> : IApplicationQueryEditService<TResult, TQuery, TEdit, TKey>
 {
     /// <summary>
     /// 创建
@@ -12,12 +12,4 @@ public interface IApplicationQueryCreateEditService<TResult, TQuery, TCreate, TE
     /// <param name="createDto"></param>
     /// <returns></returns>
     Task<TResult> CreateAsync(TCreate createDto);
-
-    /// <summary>
-    /// 编辑
-    /// </summary>
-    /// <param name="id"></param>
-    /// <param name="editDto"></param>
-    /// <returns></returns>
-    Task<TResult> EditAsync(TKey id, TEdit editDto);
 }
