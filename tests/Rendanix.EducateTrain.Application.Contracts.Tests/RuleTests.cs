@@ -185,7 +185,9 @@ public class RuleTests
         Fails(new AssesRectifyDetailTemSaveDto { ProblemRectify = Text(201) }, "ProblemRectify", "字符长度超长");
     }
 
-    private static ContinueLearnProjectCreateDto Project() => new() { Id = "P1", Name = "继续教育", PhoneNumber = "13900000000", Location = "本院", AddUserId = "E1001" };
+    private static ContinueLearnProjectCreateDto Project() => new() { Id = "P1", Name = "继续教育", SubjectId = Guid.NewGuid(), PhoneNumber = "13900000000", Location = "本院", StartDate = new(2026, 12, 20), EndDate = new(2026, 12, 22), AddUserId = "E1001" };
+
+    private static ContinueLearnProjectEditDto ProjectEdit() => new() { Name = "继续教育", SubjectId = Guid.NewGuid(), PhoneNumber = "13900000000", Location = "本院", StartDate = new(2026, 12, 20), EndDate = new(2026, 12, 22) };
 
     [Fact]
     public void Continuing_education_rules()
@@ -199,8 +201,15 @@ public class RuleTests
         Fails(With(Project(), p => p.PhoneNumber = null), "PhoneNumber", "联系方式必填");
         Fails(With(Project(), p => p.Location = null), "Location", "举办地点必填");
         Fails(With(Project(), p => p.AddUserId = null), "AddUserId", "添加人必填");
-        Fails(new ContinueLearnProjectEditDto { Name = "继续教育", PhoneNumber = "13900000000" }, "Location", "举办地点必填");
-        Fails(new ContinueLearnProjectEditDto { PhoneNumber = "13900000000", Location = "本院" }, "Name", "项目名称必填");
-        Fails(new ContinueLearnProjectEditDto { Name = "继续教育", Location = "本院" }, "PhoneNumber", "联系方式必填");
+        Fails(With(Project(), p => p.SubjectId = null), "SubjectId", "所属学科必填");
+        Fails(With(Project(), p => p.StartDate = null), "StartDate", "开始日期必填");
+        Fails(With(Project(), p => p.EndDate = null), "EndDate", "结束日期必填");
+        Valid(ProjectEdit());
+        Fails(With(ProjectEdit(), p => p.Location = null), "Location", "举办地点必填");
+        Fails(With(ProjectEdit(), p => p.Name = null), "Name", "项目名称必填");
+        Fails(With(ProjectEdit(), p => p.PhoneNumber = null), "PhoneNumber", "联系方式必填");
+        Fails(With(ProjectEdit(), p => p.SubjectId = null), "SubjectId", "所属学科必填");
+        Fails(With(ProjectEdit(), p => p.StartDate = null), "StartDate", "开始日期必填");
+        Fails(With(ProjectEdit(), p => p.EndDate = null), "EndDate", "结束日期必填");
     }
 }

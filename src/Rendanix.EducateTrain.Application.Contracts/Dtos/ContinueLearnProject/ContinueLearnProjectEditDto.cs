@@ -22,7 +22,7 @@ public class ContinueLearnProjectEditDto : IEditDto
     /// 项目所属的学科分类标识符
     /// </summary>
     [Required(ErrorMessage = "所属学科必填")]
-    public Guid SubjectId { get; set; }
+    public Guid? SubjectId { get; set; }
 
     /// <summary>
     /// 主办单位
@@ -48,14 +48,14 @@ public class ContinueLearnProjectEditDto : IEditDto
     /// 项目培训的开始时间，用于确定项目的开始时间
     /// </summary>
     [Required(ErrorMessage = "开始日期必填")]
-    public DateTime StartDate { get; set; }
+    public DateTime? StartDate { get; set; }
 
     /// <summary>
     /// 结束日期 - 必填字段
     /// 项目培训的结束时间，用于确定项目的结束时间
     /// </summary>
     [Required(ErrorMessage = "结束日期必填")]
-    public DateTime EndDate { get; set; }
+    public DateTime? EndDate { get; set; }
 
     /// <summary>
     /// 举办地点 - 必填字段
