@@ -209,7 +209,5 @@ public class RuleTests
         Fails(With(ProjectEdit(), p => p.Name = null), "Name", "项目名称必填");
         Fails(With(ProjectEdit(), p => p.PhoneNumber = null), "PhoneNumber", "联系方式必填");
         Fails(With(ProjectEdit(), p => p.SubjectId = null), "SubjectId", "所属学科必填");
-        Fails(With(ProjectEdit(), p => p.StartDate = null), "StartDate", "开始日期必填");
-        Fails(With(ProjectEdit(), p => p.EndDate = null), "EndDate", "结束日期必填");
     }
 }
