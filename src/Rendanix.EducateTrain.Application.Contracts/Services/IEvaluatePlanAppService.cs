@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 using System;
 namespace Rendanix.EducateTrain.Application.Contracts.Services;
 
-public interface IEvaluatePlanAppService : IApplicationQueryCreateEditService<EvaluatePlanDto, EvaluatePlanQueryDto, EvaluatePlanCreateDto, EvaluatePlanEditDto, System.Guid>
+public interface IEvaluatePlanAppService : IApplicationQueryCreateEditService<EvaluatePlanDto, EvaluatePlanQueryDto, EvaluatePlanCreateDto, EvaluatePlanEditDto, Guid>
 {
     Task<EvaluatePlanDto> PublishAsync(Guid id);
     Task<EvaluatePlanDto> CancelAsync(Guid id);

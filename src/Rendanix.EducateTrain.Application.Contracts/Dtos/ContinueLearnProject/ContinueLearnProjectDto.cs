@@ -1,7 +1,6 @@
 using Rendanix.Application.Contracts.Dtos;
 using Dry.Application.Contracts.Dtos;
 using System;
-using System.Security.Cryptography.X509Certificates;
 
 namespace Rendanix.EducateTrain.Application.Contracts.Dtos.ContinueLearnProject;
 

@@ -3,7 +3,6 @@ using Rendanix.EducateTrain.Application.Contracts.Dtos.Exam;
 using Rendanix.EducateTrain.Application.Contracts.Dtos.Question;
 using Rendanix.EducateTrain.Domain.Shared.Enums;
 using Dry.Application.Contracts.Dtos;
-using System.Security.AccessControl;
 
 namespace Rendanix.EducateTrain.Application.Contracts.Dtos.Practice;
 
