@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 namespace Rendanix.EducateTrain.Application.Contracts.Dtos.ExamEmployee
 {
     /// <summary>
-    /// 素橞人员Dto
+    /// 随堂人员Dto
     /// </summary>
     public class SuitangEmployeeDto
     {

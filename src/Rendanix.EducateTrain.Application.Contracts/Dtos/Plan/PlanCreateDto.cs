@@ -99,7 +99,7 @@ public class PlanCreateDto : ICreateDto {
     public string Place { get; set; }
 
     /// <summary>
-    /// 英文培训方式
+    /// 人员类型Id
     /// </summary>
     public Guid? PersonTypeId { get; set; }
 

@@ -1,7 +1,7 @@
 namespace Rendanix.EducateTrain.Application.Contracts.Dtos.QuestionnaireQuestion;
 
 /// <summary>
-/// 计划用户问卷题目 Dto
+/// 考试用户问卷题目 Dto
 /// </summary>
 public class QuestionnaireExamEmployeeQuestionDto {
     /// <summary>
@@ -10,7 +10,7 @@ public class QuestionnaireExamEmployeeQuestionDto {
     public Guid Id { get; set; }
 
     /// <summary>
-    /// 计划用户Id
+    /// 考试用户Id
     /// </summary>
     public Guid ExamEmployeeId { get; set; }
 

@@ -15,7 +15,7 @@ public class QuestionnaireQuestionDto : IResultDto {
     public Guid Id { get; set; }
 
     /// <summary>
-    /// 问题Id
+    /// 问卷Id
     /// </summary>
     public Guid QuestionnaireId { get; set; }
 
